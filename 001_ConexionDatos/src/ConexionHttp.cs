@@ -64,7 +64,7 @@ namespace ConexionDatos
             }
             catch (WebException error)
             {
-                if (error.Message.IndexOf("tiempo") != -1) return "timeOut";
+                if (error.Status != WebExceptionStatus.ProtocolError || error.Message.IndexOf("tiempo") != -1) return "timeOut";
                 return error.Message;
             }
             return htmlFrontPage;

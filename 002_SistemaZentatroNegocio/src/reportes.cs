@@ -11,7 +11,7 @@ using System.Globalization;
 
 //importar las entidades desde la libreria SISTEMAZENTATRO.ENTIDAD
 using SistemaZentatro.Entidad;
-using SistemaZentatro.Entidad.entVentas;
+using static SistemaZentatro.Entidad.entVentas;
 using SistemaZentatro.Negocio.Properties;
 
 namespace SistemaZentatro.Negocio
@@ -306,7 +306,7 @@ namespace SistemaZentatro.Negocio
                         datos = x.NewCreditsRow();
                         if (!i.IsNull("id")) datos.ID = int.Parse(i["id"].ToString());
                         if (!i.IsNull("estacion")) datos.Estacion = i["estacion"].ToString();
-                        if (!i.IsNull("red negocios")) datos.Red_de_negocio = i["red negocios"].ToString();
+                        if (!i.IsNull("red negocio")) datos.Red_de_negocio = i["red negocio"].ToString();
                         if (!i.IsNull("linea credito")) datos.Linea_Credito = i["linea credito"].ToString();
                         if (!i.IsNull("tipo credito")) datos.Tipo_credito = i["tipo credito"].ToString();
                         if (!i.IsNull("max valor credito")) datos.Max_Credito = double.Parse(i["max valor credito"].ToString());
@@ -317,14 +317,13 @@ namespace SistemaZentatro.Negocio
                         {
                             datos.Nombre_Cliente = i["nombre cliente"].ToString() + " " + i["apellido cliente"].ToString();
                         }
-                        if (!i.IsNull("doc cliente")) datos.Documento_Cliente = i["doc cliente"].ToString();
-                        if (!i.IsNull("tel cliente")) datos.Telefono_Cliente = i["tel cliente"].ToString();
+                        if (!i.IsNull("documento")) datos.Documento_Cliente = i["documento"].ToString();
+                        if (!i.IsNull("tel")) datos.Telefono_Cliente = i["tel"].ToString();
                         if (!i.IsNull("fecha venta")) datos.Fecha_Venta = Convert.ToDateTime(i["fecha venta"].ToString());
-                        if (!i.IsNull("total")) datos.Total = double.Parse(i["total"].ToString());
-                        if (!i.IsNull("vehiculo")) datos.Vehiculo = i["vehiculo"].ToString ();
-                        if (!i.IsNull("pcc")) datos.PCC = i["pcc"].ToString();
-                        if (!i.IsNull("placa venta")) datos.Placa_venta = i["placa venta"].ToString ();
+                        if (!i.IsNull("total venta")) datos.Total = double.Parse(i["total venta"].ToString());
+                        if (!i.IsNull("placa")) datos.Placa_venta = i["placa"].ToString ();
                         if (!i.IsNull("validador")) datos.Validador = i["validador"].ToString();
+                        x.AddCreditsRow(datos);
                     }
                 }
                 catch (Exception error)

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraEditors.Filtering;
 using SistemaZentatro.Negocio;
 using NLog;
 namespace SistemaZentatro

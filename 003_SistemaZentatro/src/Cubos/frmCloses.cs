@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 using SistemaZentatro.Negocio;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPivotGrid.Printing;
 using DevExpress.XtraPivotGrid;
 using NLog;
 

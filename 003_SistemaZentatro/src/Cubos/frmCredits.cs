@@ -116,8 +116,8 @@ namespace SistemaZentatro.Cubos
 
                 // Clearing before the merge keeps rows from an earlier search out of the grid.
                 // Merge alone would add to them.
-                entVentas1.Closures.Clear();
-                entVentas1.Closures.Merge(tabla);
+                entVentas1.Credits.Clear();
+                entVentas1.Credits.Merge(tabla);
 
                 // An empty result still shows the label, with a "no records" text for the branch.
                 if (tabla.Rows.Count != 0)

@@ -259,7 +259,7 @@ namespace DevExpress.XtraPivotGrid
 
         public bool IsPrintingAvailable { get { return true; } }
 
-        /// <summary>Windows Forms' print preview of the shown rows, in landscape.</summary>
+        /// <summary>Windows Forms' print preview of the shown rows.</summary>
         public void ShowPrintPreview()
         {
             List<string[]> rows = ShownTable();

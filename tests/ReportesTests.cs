@@ -76,6 +76,11 @@ namespace Tests
             Assert.Equal(new[] { "EDS Central", "EDS Norte" }, filas.Select(f => f.branch_name));
 
             Assert.Equal(0, Entrar(rep, "errada").Rows.Count);
+
+            // A password with characters that a URL reserves reaches the server as typed, in the
+            // login and in the reports that carry it.
+            Assert.Equal(1, Llamar(() => rep.checkUserHttp("cajero", "caja/24 #1")).Rows.Count);
+            Assert.Equal(3, Llamar(() => rep.createReportSales(1, "01/12/2026", "01/12/2026", "00:00:00", "23:59:59")).Rows.Count);
         }
 
         [Fact]
@@ -158,7 +163,7 @@ namespace Tests
             try
             {
                 rep.startConfig();
-                Assert.StartsWith("http://", ConexionHttp.serverDefault);
+                Assert.StartsWith("https://", ConexionHttp.serverDefault);
                 Assert.DoesNotContain("127.0.0.1", ConexionHttp.serverDefault);
                 Assert.Contains("Url = " + ConexionHttp.serverDefault, File.ReadAllText(ServidorFixture.ConfigIni));
             }

@@ -21,7 +21,7 @@ namespace ConexionDatos
             {
                 configsource = new IniConfigSource(uriConfigFile);
             }
-            catch (Exception)
+            catch (FileNotFoundException)
             {
                 using (File.Create(uriConfigFile))
                 {
@@ -30,7 +30,7 @@ namespace ConexionDatos
 
                 configsource = new IniConfigSource(uriConfigFile);
                 configsource.AddConfig("Main");
-                configsource.Configs["Main"].Set("Url", "http://www.oblanor.example");
+                configsource.Configs["Main"].Set("Url", "https://www.oblanor.example");
                 configsource.Save();
                 configsource = new IniConfigSource(uriConfigFile);
                 Console.Write("Se ha creado el archivo de configuracion." + uriConfigFile);
@@ -65,7 +65,7 @@ namespace ConexionDatos
             catch (WebException error)
             {
                 if (error.Status != WebExceptionStatus.ProtocolError || error.Message.IndexOf("tiempo") != -1) return "timeOut";
-                return error.Message;
+                return "";
             }
             return htmlFrontPage;
         }
@@ -78,7 +78,7 @@ namespace ConexionDatos
         }
         public static string setUrlUsers(string user, string pass)
         {
-            string urlDef = string.Format("{0}/web/reports/repusers/index/u:{1}/p:{2}", serverDefault, userH, passH);
+            string urlDef = string.Format("{0}/web/reports/repusers/index/u:{1}/p:{2}", serverDefault, Uri.EscapeDataString(user), Uri.EscapeDataString(pass));
             return (urlDef);
         }
         public string findSales(string Dstart, string DEnd, int Branch)
@@ -89,7 +89,7 @@ namespace ConexionDatos
         public static string setUrlSales(string DIni, string DEnd, int Branch)
         {
             string urlDef = String.Format("{0}/web/reports/repgassales/index/u:{1}/p:{2}/b:{3}/start:{4}/end:{5}", serverDefault,
-                userH, passH, Branch, DIni, DEnd);
+                Uri.EscapeDataString(userH), Uri.EscapeDataString(passH), Branch, Uri.EscapeDataString(DIni), Uri.EscapeDataString(DEnd));
             return urlDef;
         }
         public string findCloses(string Dstart, string DEnd, int Branch)
@@ -99,7 +99,7 @@ namespace ConexionDatos
         public static string setUrlCloses(string DStart, string DEnd, int Branch)
         {
             string urlDef = string.Format("{0}/web/reports/repgasclosehoses/index/u:{1}/p:{2}/b:{3}/start:{4}/end:{5}", serverDefault,
-                userH, passH, Branch, DStart, DEnd);
+                Uri.EscapeDataString(userH), Uri.EscapeDataString(passH), Branch, Uri.EscapeDataString(DStart), Uri.EscapeDataString(DEnd));
             return urlDef;
         }
         public string findPoints(int ProgPoints, string DIni, string DEnd, int Branch)
@@ -109,7 +109,7 @@ namespace ConexionDatos
         public static string setUrlPoints(int ProgPoints, string DIni, string DEnd, int Branch)
         {
             string urlDef = string.Format("{0}/web/reports/reployalpoints/index/u:{1}/p:{2}/b:{3}/g:{4}/start:{5}/end:{6}", serverDefault,
-                userH, passH, Branch, ProgPoints, DIni, DEnd);
+                Uri.EscapeDataString(userH), Uri.EscapeDataString(passH), Branch, ProgPoints, Uri.EscapeDataString(DIni), Uri.EscapeDataString(DEnd));
             return urlDef;
         }
         public string findCredits(int idCredits, string Dstart, string DEnd, int codBranch)
@@ -120,7 +120,7 @@ namespace ConexionDatos
         public static string setUrlCredits(int idCredits, string DStart, string DEnd, int codBranch)
         {
             string urlDef = string.Format("{0}/web/reports/csv/credlines/u:{1}/p:{2}/b:{3}/start:{4}/end:{5}/c:{6}", serverDefault,
-                userH, passH, codBranch, DStart, DEnd, idCredits);
+                Uri.EscapeDataString(userH), Uri.EscapeDataString(passH), codBranch, Uri.EscapeDataString(DStart), Uri.EscapeDataString(DEnd), idCredits);
             return urlDef;
         }
 

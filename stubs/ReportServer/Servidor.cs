@@ -54,7 +54,7 @@ namespace ReportServer
             }
             listener.BeginGetContext(Atender, null);
 
-            byte[] cuerpo = Encoding.UTF8.GetBytes(Responder(contexto.Request.Url.AbsolutePath));
+            byte[] cuerpo = Encoding.UTF8.GetBytes(Responder(contexto.Request.RawUrl));
             contexto.Response.ContentType = "text/csv; charset=utf-8";
             contexto.Response.ContentLength64 = cuerpo.Length;
             contexto.Response.OutputStream.Write(cuerpo, 0, cuerpo.Length);

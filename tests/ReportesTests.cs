@@ -124,6 +124,11 @@ namespace Tests
             Assert.Equal(1528.41, filas[0].Volumen_Inicial, 6);
             Assert.Equal(1778.91, filas[0].Volumen_Final, 6);
             Assert.Equal(0.5, filas[0].Dif_Volumen, 6);
+
+            // A 12-hour time with a pm marker asks for the afternoon.
+            filas = Llamar(() => rep.createReportCloses(1, "01/12/2026", "01/12/2026", "02:00:00 p. m.", "11:59:59 p. m."))
+                .Rows.Cast<ClosuresRow>().ToArray();
+            Assert.Equal(new[] { 502 }, filas.Select(f => f.ID));
         }
 
         [Fact]

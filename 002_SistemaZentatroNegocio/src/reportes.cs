@@ -356,18 +356,15 @@ namespace SistemaZentatro.Negocio
                 string header = "ID,Valor Inicial,Valor Final,Volumen Inicial,Volumen Final,Cara,Manguera,Inicio Turno T,Fin Turno T,PCC,Validador,Nombre Manguera,Desc Producto,Ref Producto,Estacion,Nombre Empleado,Apellido Empleado,Documento Empleado,Tel Empleado,Dir Empleado,Dif Volumen,Dif Valor";
                 string result = ConHttp.findCloses(start, end, branchid);
                 // "timeOut" is the sentinel for no answer from the server. IsconnectServer and
-                // TableFull are only ever set to true here, never back to false, so they stay true
-                // for the life of the instance.
-                if (result != "timeOut")
-                    IsconnectServer = true;
+                // TableFull are set anew by every report, so they tell of the last one.
+                IsconnectServer = result != "timeOut";
 
                 string path = createFileCsv(result, header, "ReporteCierres");//crear archivo .csv    
                 tabla = createDataTable(path);
 
                 // TableFull reports only that the CSV held rows. Rows can still be dropped later
                 // by the structure builder.
-                if (tabla.Rows.Count > 0)
-                    TableFull = true;
+                TableFull = tabla.Rows.Count > 0;
             }
             catch (Exception error)
             {
@@ -386,15 +383,13 @@ namespace SistemaZentatro.Negocio
 
                 string header = "id,grupo estaciones,red negocios,isbolsa,programa puntos,estado programa,ppa,pma,fecha venta,puntos,nombre cliente,apellido cliente,documento cliente,tel cliente,desc producto,estacion,validador,placa";
                 string result = ConHttp.findPoints(ProgPoints, start, end, branchid);
-                if (result != "timeOut")
-                    IsconnectServer = true;
+                IsconnectServer = result != "timeOut";
 
                 string path = createFileCsv(result, header, "ReportePuntos");//crear archivo .csv
 
                 tabla = createDataTable(path);
 
-                if (tabla.Rows.Count > 0)
-                    TableFull = true;
+                TableFull = tabla.Rows.Count > 0;
             }
             catch (Exception error)
             {
@@ -413,14 +408,12 @@ namespace SistemaZentatro.Negocio
 
                 string header = "id,estacion,red negocio,linea credito,tipo credito,max valor credito,saldo prepago,saldo pospago,volumen credito,nombre cliente,apellido cliente,documento,tel,fecha venta,total venta,placa,validador";
                 string result = ConHttp.findCredits(ProPuntos, start, end, branchid);
-                if (result != "timeOut")
-                    IsconnectServer = true;
+                IsconnectServer = result != "timeOut";
 
                 string path = createFileCsv(result, header, "ReporteCredito");//crear archivo .csv
                 tabla = createDataTable(path);
 
-                if (tabla.Rows.Count > 0)
-                    TableFull = true;
+                TableFull = tabla.Rows.Count > 0;
             }
             catch (Exception error)
             {
@@ -441,14 +434,12 @@ namespace SistemaZentatro.Negocio
                 // case-insensitive matching, so "id" and "Odometro" still find these columns.
                 string header = "Id,pcc,recibo,cara,manguera,precio unitario,total,validador,placa,odometro,num factura,creado por,modificado por,desc producto,ref producto,estacion,red de negocios,pais,departamento,ciudad,nombre del cliente,apellido del cliente,documento del cliente,tel del cliente,dir del cliente,nombre empleado,apellido empleado,documento empleado,tel empleado,dir empleado,num interno vehiculo,fecha de la venta,volumen,number";
                 string result = ConHttp.findSales(start, end, branchid);
-                if (result != "timeOut")
-                    IsconnectServer = true;
+                IsconnectServer = result != "timeOut";
 
                 string path = createFileCsv(result, header, "ReporteVentas");//crear archivo .csv
                 tabla = createDataTable(path);
 
-                if (tabla.Rows.Count > 0)
-                    TableFull = true;
+                TableFull = tabla.Rows.Count > 0;
             }
             catch (Exception error)
             {
@@ -472,15 +463,13 @@ namespace SistemaZentatro.Negocio
                                 
                 string result = ConHttp.findUsers(user, pass);
 
-                // The name-resolution message is treated like a timeout, so IsconnectServer stays
+                // The name-resolution message is treated like a timeout, so IsconnectServer is
                 // false when the server host cannot be resolved.
-                if (result != "timeOut" && result != "No se puede resolver el nombre remoto")
-                    IsconnectServer = true;
+                IsconnectServer = result != "timeOut" && result != "No se puede resolver el nombre remoto";
 
                 string path = createFileCsv(result, header, "Usuario");//crear archivo .csv
                 tabla = createDataTable(path);
-                if (tabla.Rows.Count > 0)
-                    TableFull = true;
+                TableFull = tabla.Rows.Count > 0;
             }
             catch (Exception error)
             {
@@ -615,8 +604,8 @@ namespace SistemaZentatro.Negocio
             string d2 = dateEnd;
 
             // 'a', 'p', 'm', '.' and the space are delimiters so a trailing "a. m." or "pm" is
-            // dropped. Only the first three time parts are kept, and no 12-hour to 24-hour
-            // conversion is done, so "08:30:00 pm" gives "083000".
+            // dropped. Only the first three time parts are kept, and hora24 turns a 12-hour time
+            // into 24 hours, so "08:30:00 pm" gives "203000".
             char[] delimitadores1 = { ':', 'p', 'm', 'a', ' ', '.','/','-' };
             string[] horaIni1;
             string[] horaEnd1;
@@ -630,15 +619,26 @@ namespace SistemaZentatro.Negocio
 
             // Each input must split into at least three parts, or IndexOutOfRangeException is
             // thrown to the calling report method.
-            string h1_1 = horaIni1[0] + horaIni1[1] + horaIni1[2];
+            string h1_1 = hora24(horaIni1[0], h1) + horaIni1[1] + horaIni1[2];
             string d1_1 = dateIni1[2] + dateIni1[1] + dateIni1[0];
-            string h2_1 = horaEnd1[0] + horaEnd1[1] + horaEnd1[2];
+            string h2_1 = hora24(horaEnd1[0], h2) + horaEnd1[1] + horaEnd1[2];
             string d2_1 = dateEnd1[2] + dateEnd1[1] + dateEnd1[0];
 
             // start and end are static, so every instance shares them. The last call to
             // setFormatTime decides the range sent by any report that follows.
             start = d1_1 + h1_1;
             end = d2_1 + h2_1;
+        }
+        /// <summary>
+        /// The hour of a time text in 24 hours: with a "p" marker ("pm", "p. m.") 1 to 11 gain 12,
+        /// with an "a" marker 12 becomes 00; without a marker the hour stays as it is.
+        /// </summary>
+        private static string hora24(string hora, string texto)
+        {
+            texto = texto.ToLower();
+            if (texto.IndexOf('p') != -1) return (int.Parse(hora) % 12 + 12).ToString("00");
+            if (texto.IndexOf('a') != -1) return (int.Parse(hora) % 12).ToString("00");
+            return hora;
         }
         /// <summary>
         /// Must run before any report, so that ConHttp knows which server to query.

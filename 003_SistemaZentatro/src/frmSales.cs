@@ -276,6 +276,7 @@ namespace SistemaZentatro
                 // finished.
                 filtrar = new frmFilter(this.IndexBranch); //Se crea una instancia al filtro donde se realizara la busqueda de las ventas
                 filtrar.ShowDialog();
+                filtrar.Dispose();
                 
                 // When filtrar.filter is false, the whole report window is closed, not just the
                 // filter.
@@ -350,8 +351,10 @@ namespace SistemaZentatro
             }
             catch (Exception)
             {
-                // A bare throw rethrows with the original stack trace, so the exception reaches
-                // the click handler unchanged.
+                // The wait window ends only by this abort, so a failed search ends it too. A bare
+                // throw rethrows with the original stack trace, so the exception reaches the
+                // click handler unchanged.
+                ThreadLoading.Abort();
                 throw;
             }
         }
@@ -407,8 +410,8 @@ namespace SistemaZentatro
                 SistemaZentatro.Principal.frmPlantillas frPlant = new SistemaZentatro.Principal.frmPlantillas();
                 frPlant.ShowDialog();
                 System.IO.Stream pl1 = new System.IO.FileStream("XMLTemporal.xml", System.IO.FileMode.OpenOrCreate);
-                pl1.Close();
                 System.IO.StreamReader pl2 = new System.IO.StreamReader(pl1);
+                pl1.Close();
                 XtraMessageBox.Show("Se ha guardado la plantilla.","Aviso",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
             }
             catch (Exception)

@@ -83,6 +83,7 @@ namespace SistemaZentatro.Cubos
             //Crea un objeto Filtrar
             frmFilter filtrar = new frmFilter(this.IndexBranch);
             filtrar.ShowDialog();
+            filtrar.Dispose();
 
            
             //Comprueba si se dio click en OK, e inicia carga de datos
@@ -97,44 +98,53 @@ namespace SistemaZentatro.Cubos
                 //Inicia Thread
                 ThreadLoading.Start();
 
-                reportes reporte = new reportes();
-                DataTable dt = reporte.createReportCloses(int.Parse(this.Id.ToString()), filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
-
-                // The grid is still refreshed when the server could not be reached, so whatever dt
-                // holds replaces the rows shown before.
-                if (!reporte.IsconnectServer)
+                try
                 {
-                    MessageBox.Show("No fue posible Acceder al servidor de Datos Centrales, puede encontarse fuera de linea.", "Tiempo de Espera excedido");
-                    logger.Info("Servidor DC fuera de linea o TimeOut");
+                    reportes reporte = new reportes();
+                    DataTable dt = reporte.createReportCloses(int.Parse(this.Id.ToString()), filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
+
+                    // The grid is still refreshed when the server could not be reached, so whatever dt
+                    // holds replaces the rows shown before.
+                    if (!reporte.IsconnectServer)
+                    {
+                        MessageBox.Show("No fue posible Acceder al servidor de Datos Centrales, puede encontarse fuera de linea.", "Tiempo de Espera excedido");
+                        logger.Info("Servidor DC fuera de linea o TimeOut");
+                    }
+
+                    // Clearing first keeps rows from the previous search from staying next to the new
+                    // ones after the Merge.
+                    entVentas1.Closures.Clear();
+                    entVentas1.Closures.Merge(dt);
+
+                    // An empty result still replaces the grid contents and enables the chart button.
+                    // Only the label text differs.
+                    if (dt.Rows.Count != 0)
+                    {
+                        lbInfoCloses.Text = "Reportando a: " + filtrar.BranchName + " desde: " + DateStart.ToShortDateString()
+                        + " a las " + DateStart.TimeOfDay + " hasta " + DateEnd.ToShortDateString() + " a las " + DateEnd.TimeOfDay;
+
+                    }
+                    else
+                    {
+                        lbInfoCloses.Text = "No se Encontraron Registros de: " + filtrar.BranchName;
+                    }
+
+                    logger.Trace("Creado reporte de cierres: " + lbInfoCloses.Text);
+
+                    lbInfoCloses.Visible = true;
+
+                    // Ends the loading thread together with its dialog. This comes after the grid and
+                    // label are updated, so the dialog stays up for the whole load.
+                    ThreadLoading.Abort();
+
+                    btnGraficosPivot.Enabled = true;
                 }
-
-                // Clearing first keeps rows from the previous search from staying next to the new
-                // ones after the Merge.
-                entVentas1.Closures.Clear();
-                entVentas1.Closures.Merge(dt);
-
-                // An empty result still replaces the grid contents and enables the chart button.
-                // Only the label text differs.
-                if (dt.Rows.Count != 0)
+                catch (Exception)
                 {
-                    lbInfoCloses.Text = "Reportando a: " + filtrar.BranchName + " desde: " + DateStart.ToShortDateString()
-                    + " a las " + DateStart.TimeOfDay + " hasta " + DateEnd.ToShortDateString() + " a las " + DateEnd.TimeOfDay;
-
+                    // The wait window ends only by this abort, so a failed search ends it too.
+                    ThreadLoading.Abort();
+                    throw;
                 }
-                else
-                {
-                    lbInfoCloses.Text = "No se Encontraron Registros de: " + filtrar.BranchName;
-                }
-
-                logger.Trace("Creado reporte de cierres: " + lbInfoCloses.Text);
-
-                lbInfoCloses.Visible = true;
-
-                // Ends the loading thread together with its dialog. This comes after the grid and
-                // label are updated, so the dialog stays up for the whole load.
-                ThreadLoading.Abort();
-
-                btnGraficosPivot.Enabled = true;
             
             }
             else

@@ -89,6 +89,7 @@ namespace SistemaZentatro.Cubos
 
             frmCreditsFilter filter = new frmCreditsFilter();
             filter.ShowDialog();
+            filter.Dispose();
 
             // When the filter dialog doesn't set filtro, the whole report form closes.
             if (filter.filtro == true)
@@ -101,43 +102,52 @@ namespace SistemaZentatro.Cubos
                 // the UI thread until the server answers.
                 hiloCargando.Start();
 
-                reportes reportar = new reportes();
-
-                DataTable tabla = reportar.createReportCredits(id, int.Parse(id.ToString()),filter.f1, filter.f2, filter.h1, filter.h2);
-
-                // Processing goes on after this message, so whatever table came back is still
-                // merged and labelled.
-                if (reportar.IsconnectServer == false)
+                try
                 {
-                    MessageBox.Show("No fue posible Acceder al servidor de Servicios Norvalia, puede encontarse fuera de linea.", "Tiempo de Espera excedido");
-                    logger.Info("Servidor SN fuera de linea o TimeOut");
-                };
+                    reportes reportar = new reportes();
+
+                    DataTable tabla = reportar.createReportCredits(id, int.Parse(id.ToString()),filter.f1, filter.f2, filter.h1, filter.h2);
+
+                    // Processing goes on after this message, so whatever table came back is still
+                    // merged and labelled.
+                    if (reportar.IsconnectServer == false)
+                    {
+                        MessageBox.Show("No fue posible Acceder al servidor de Servicios Norvalia, puede encontarse fuera de linea.", "Tiempo de Espera excedido");
+                        logger.Info("Servidor SN fuera de linea o TimeOut");
+                    };
 
 
-                // Clearing before the merge keeps rows from an earlier search out of the grid.
-                // Merge alone would add to them.
-                entVentas1.Credits.Clear();
-                entVentas1.Credits.Merge(tabla);
+                    // Clearing before the merge keeps rows from an earlier search out of the grid.
+                    // Merge alone would add to them.
+                    entVentas1.Credits.Clear();
+                    entVentas1.Credits.Merge(tabla);
 
-                // An empty result still shows the label, with a "no records" text for the branch.
-                if (tabla.Rows.Count != 0)
-                {
-                    lbInfoCredits.Text = "Reportando a: " + filter.branchName + " desde: " + fechaIni.ToShortDateString() + " a las "
-                        + fechaIni.TimeOfDay + " hasta " + fechaFin.ToShortDateString() + " a las " + fechaFin.TimeOfDay + "";
+                    // An empty result still shows the label, with a "no records" text for the branch.
+                    if (tabla.Rows.Count != 0)
+                    {
+                        lbInfoCredits.Text = "Reportando a: " + filter.branchName + " desde: " + fechaIni.ToShortDateString() + " a las "
+                            + fechaIni.TimeOfDay + " hasta " + fechaFin.ToShortDateString() + " a las " + fechaFin.TimeOfDay + "";
+                    }
+                    else
+                    {
+                        lbInfoCredits.Text = "No se Encontraron Registros de: " + filter.branchName;
+                    }
+                    logger.Trace("Creado reporte de Creditos: " + lbInfoCredits.Text);
+                    lbInfoCredits.Visible = true;
+                    // Aborting the thread is the only way the loading dialog is closed, so every path
+                    // that has started hiloCargando must reach this line or the one in the catch.
+                    hiloCargando.Abort();
+                    btnGraficosPivot.Enabled = true;
+                    // Until a search completes, pivotGridCreditos2 is the empty grid made in the
+                    // constructor. From here on it refers to the grid on screen.
+                    pivotGridCreditos2 = this.pivotGridCredits;
                 }
-                else
+                catch (Exception)
                 {
-                    lbInfoCredits.Text = "No se Encontraron Registros de: " + filter.branchName;
+                    // The wait window ends only by this abort, so a failed search ends it too.
+                    hiloCargando.Abort();
+                    throw;
                 }
-                logger.Trace("Creado reporte de Creditos: " + lbInfoCredits.Text);
-                lbInfoCredits.Visible = true;
-                // Aborting the thread is the only way the loading dialog is closed, so every path
-                // that has started hiloCargando must reach this line.
-                hiloCargando.Abort();
-                btnGraficosPivot.Enabled = true;
-                // Until a search completes, pivotGridCreditos2 is the empty grid made in the
-                // constructor. From here on it refers to the grid on screen.
-                pivotGridCreditos2 = this.pivotGridCredits;
             }
 
             else

@@ -598,36 +598,31 @@ namespace SistemaZentatro.Negocio
         /// </summary>
         private static void setFormatTime(string dateIni, string dateEnd, string timeIni, string timeEnd)
         {
-            string h1 = timeIni;
-            string h2 = timeEnd;
-            string d1 = dateIni;
-            string d2 = dateEnd;
-
             // 'a', 'p', 'm', '.' and the space are delimiters so a trailing "a. m." or "pm" is
             // dropped. Only the first three time parts are kept, and hora24 turns a 12-hour time
             // into 24 hours, so "08:30:00 pm" gives "203000".
-            char[] delimitadores1 = { ':', 'p', 'm', 'a', ' ', '.','/','-' };
-            string[] horaIni1;
-            string[] horaEnd1;
-            string[] dateIni1;
-            string[] dateEnd1;
+            char[] delimitadores = { ':', 'p', 'm', 'a', ' ', '.','/','-' };
+            string[] partesHoraIni;
+            string[] partesHoraEnd;
+            string[] partesFechaIni;
+            string[] partesFechaEnd;
 
-            horaIni1 = h1.Split(delimitadores1);
-            horaEnd1 = h2.Split(delimitadores1);
-            dateIni1 = d1.Split(delimitadores1);
-            dateEnd1 = d2.Split(delimitadores1);
+            partesHoraIni = timeIni.Split(delimitadores);
+            partesHoraEnd = timeEnd.Split(delimitadores);
+            partesFechaIni = dateIni.Split(delimitadores);
+            partesFechaEnd = dateEnd.Split(delimitadores);
 
             // Each input must split into at least three parts, or IndexOutOfRangeException is
             // thrown to the calling report method.
-            string h1_1 = hora24(horaIni1[0], h1) + horaIni1[1] + horaIni1[2];
-            string d1_1 = dateIni1[2] + dateIni1[1] + dateIni1[0];
-            string h2_1 = hora24(horaEnd1[0], h2) + horaEnd1[1] + horaEnd1[2];
-            string d2_1 = dateEnd1[2] + dateEnd1[1] + dateEnd1[0];
+            string horaIni = hora24(partesHoraIni[0], timeIni) + partesHoraIni[1] + partesHoraIni[2];
+            string fechaIni = partesFechaIni[2] + partesFechaIni[1] + partesFechaIni[0];
+            string horaEnd = hora24(partesHoraEnd[0], timeEnd) + partesHoraEnd[1] + partesHoraEnd[2];
+            string fechaEnd = partesFechaEnd[2] + partesFechaEnd[1] + partesFechaEnd[0];
 
             // start and end are static, so every instance shares them. The last call to
             // setFormatTime decides the range sent by any report that follows.
-            start = d1_1 + h1_1;
-            end = d2_1 + h2_1;
+            start = fechaIni + horaIni;
+            end = fechaEnd + horaEnd;
         }
         /// <summary>
         /// The hour of a time text in 24 hours: with a "p" marker ("pm", "p. m.") 1 to 11 gain 12,

@@ -397,7 +397,7 @@ namespace SistemaZentatro.Negocio
             }
             return (createStructPoints(tabla));
         }
-        public DataTable createReportCredits(int ProPuntos, int branchid, string fechaIni, string fechaEnd, string horaIni, string horaEnd)
+        public DataTable createReportCredits(int idCredits, int branchid, string fechaIni, string fechaEnd, string horaIni, string horaEnd)
         {
             DataTable tabla = new DataTable();
 
@@ -407,7 +407,7 @@ namespace SistemaZentatro.Negocio
                 setFormatTime(fechaIni, fechaEnd, horaIni, horaEnd);
 
                 string header = "id,estacion,red negocio,linea credito,tipo credito,max valor credito,saldo prepago,saldo pospago,volumen credito,nombre cliente,apellido cliente,documento,tel,fecha venta,total venta,placa,validador";
-                string result = ConHttp.findCredits(ProPuntos, start, end, branchid);
+                string result = ConHttp.findCredits(idCredits, start, end, branchid);
                 IsconnectServer = result != "timeOut";
 
                 string path = createFileCsv(result, header, "ReporteCredito");//crear archivo .csv

@@ -526,10 +526,9 @@ namespace SistemaZentatro.Negocio
 
             string[] Fields;
             // createFileCsv always writes the header, so the file has at least one line here.
-            string line0 = Lines[0];
             // Fields are split on every comma with no quote handling. A value that contains a
             // comma shifts every following field one column to the right.
-            Fields = line0.Split(new char[] { ',' });
+            Fields = Lines[0].Split(new char[] { ',' });
 
             int Cols = Fields.Length;
 
@@ -546,8 +545,7 @@ namespace SistemaZentatro.Negocio
             // becomes a row.
             for (int i = 1; i < (Lines.Length - 1); i++)
             {
-                string line1 = Lines[i];
-                Fields = line1.Split(new char[] { ',' });
+                Fields = Lines[i].Split(new char[] { ',' });
 
                 Row = dt.NewRow();
 

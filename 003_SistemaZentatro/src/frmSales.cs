@@ -297,7 +297,7 @@ namespace SistemaZentatro
                     reportes rp = new reportes();
 
                    // Se recuperan los datos de la capa de datos y se asignan a una DataTable
-                    DataTable dt = rp.createReportSales(int.Parse(Id.ToString()),filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
+                    DataTable dt = rp.createReportSales(Id,filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
 
                    // Se verifica la conexión con el servidor
                     if (rp.IsconnectServer == false)

@@ -101,7 +101,7 @@ namespace SistemaZentatro.Cubos
                 try
                 {
                     reportes reporte = new reportes();
-                    DataTable dt = reporte.createReportCloses(int.Parse(this.Id.ToString()), filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
+                    DataTable dt = reporte.createReportCloses(this.Id, filtrar.f1, filtrar.f2, filtrar.h1, filtrar.h2);
 
                     // The grid is still refreshed when the server could not be reached, so whatever dt
                     // holds replaces the rows shown before.

@@ -106,7 +106,7 @@ namespace SistemaZentatro.Cubos
                 {
                     reportes reportar = new reportes();
 
-                    DataTable tabla = reportar.createReportCredits(id, int.Parse(id.ToString()),filter.f1, filter.f2, filter.h1, filter.h2);
+                    DataTable tabla = reportar.createReportCredits(id, id,filter.f1, filter.f2, filter.h1, filter.h2);
 
                     // Processing goes on after this message, so whatever table came back is still
                     // merged and labelled.

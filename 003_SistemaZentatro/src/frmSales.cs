@@ -409,9 +409,9 @@ namespace SistemaZentatro
             {
                 SistemaZentatro.Principal.frmPlantillas frPlant = new SistemaZentatro.Principal.frmPlantillas();
                 frPlant.ShowDialog();
-                System.IO.Stream pl1 = new System.IO.FileStream("XMLTemporal.xml", System.IO.FileMode.OpenOrCreate);
-                System.IO.StreamReader pl2 = new System.IO.StreamReader(pl1);
-                pl1.Close();
+                System.IO.Stream plantilla = new System.IO.FileStream("XMLTemporal.xml", System.IO.FileMode.OpenOrCreate);
+                System.IO.StreamReader lectorPlantilla = new System.IO.StreamReader(plantilla);
+                plantilla.Close();
                 XtraMessageBox.Show("Se ha guardado la plantilla.","Aviso",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
             }
             catch (Exception)
